@@ -67,6 +67,17 @@ namespace TCEVENTCONFIGLib
         /// </summary>
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void AsyncExport([In][MarshalAs(UnmanagedType.Interface)] EvtConfiguration pConfig);
+
+        public virtual extern event _IEvtCfgParserEvents_SourceLoadedEventHandler SourceLoaded;
+        public virtual extern event _IEvtCfgParserEvents_SourceSavedEventHandler SourceSaved;
+        public virtual extern event _IEvtCfgParserEvents_EventLoadedEventHandler EventLoaded;
+        public virtual extern event _IEvtCfgParserEvents_EventSavedEventHandler EventSaved;
+        public virtual extern event _IEvtCfgParserEvents_LinkLoadedEventHandler LinkLoaded;
+        public virtual extern event _IEvtCfgParserEvents_LinkSavedEventHandler LinkSaved;
+        public virtual extern event _IEvtCfgParserEvents_LoadStartedEventHandler LoadStarted;
+        public virtual extern event _IEvtCfgParserEvents_SaveStartedEventHandler SaveStarted;
+        public virtual extern event _IEvtCfgParserEvents_LoadCompleteEventHandler LoadComplete;
+        public virtual extern event _IEvtCfgParserEvents_SaveCompleteEventHandler SaveComplete;
     }
 }
 #pragma warning restore 1591

@@ -123,6 +123,16 @@ namespace TCEVENTCONFIGLib
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(22)]
         public extern virtual void SetLinkedConfigurations(IntPtr linkedConfigurations);
+
+        public virtual extern event _IEvtCfgEvents_OnNewSourceEventHandler OnNewSource;
+        public virtual extern event _IEvtCfgEvents_OnEditSourceEventHandler OnEditSource;
+        public virtual extern event _IEvtCfgEvents_OnDeleteSourceEventHandler OnDeleteSource;
+        public virtual extern event _IEvtCfgEvents_OnNewEventEventHandler OnNewEvent;
+        public virtual extern event _IEvtCfgEvents_OnEditEventEventHandler OnEditEvent;
+        public virtual extern event _IEvtCfgEvents_OnDeleteEventEventHandler OnDeleteEvent;
+        public virtual extern event _IEvtCfgEvents_OnNewLinkEventHandler OnNewLink;
+        public virtual extern event _IEvtCfgEvents_OnEditLinkEventHandler OnEditLink;
+        public virtual extern event _IEvtCfgEvents_OnDeleteLinkEventHandler OnDeleteLink;
     }
 
     /// <summary>
@@ -171,6 +181,17 @@ namespace TCEVENTCONFIGLib
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         public extern virtual void AsyncExport([In][MarshalAs(UnmanagedType.Interface)] EvtConfiguration pConfig);
+
+        public virtual extern event _IEvtCfgParserEvents_SourceLoadedEventHandler SourceLoaded;
+        public virtual extern event _IEvtCfgParserEvents_SourceSavedEventHandler SourceSaved;
+        public virtual extern event _IEvtCfgParserEvents_EventLoadedEventHandler EventLoaded;
+        public virtual extern event _IEvtCfgParserEvents_EventSavedEventHandler EventSaved;
+        public virtual extern event _IEvtCfgParserEvents_LinkLoadedEventHandler LinkLoaded;
+        public virtual extern event _IEvtCfgParserEvents_LinkSavedEventHandler LinkSaved;
+        public virtual extern event _IEvtCfgParserEvents_LoadStartedEventHandler LoadStarted;
+        public virtual extern event _IEvtCfgParserEvents_SaveStartedEventHandler SaveStarted;
+        public virtual extern event _IEvtCfgParserEvents_LoadCompleteEventHandler LoadComplete;
+        public virtual extern event _IEvtCfgParserEvents_SaveCompleteEventHandler SaveComplete;
     }
 
     /// <summary>

@@ -176,6 +176,17 @@ namespace TCEVENTCONFIGLib
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void AsyncExport([In, MarshalAs(UnmanagedType.Interface)] EvtConfiguration pConfig);
+
+        public virtual extern event _IEvtCfgParserEvents_SourceLoadedEventHandler SourceLoaded;
+        public virtual extern event _IEvtCfgParserEvents_SourceSavedEventHandler SourceSaved;
+        public virtual extern event _IEvtCfgParserEvents_EventLoadedEventHandler EventLoaded;
+        public virtual extern event _IEvtCfgParserEvents_EventSavedEventHandler EventSaved;
+        public virtual extern event _IEvtCfgParserEvents_LinkLoadedEventHandler LinkLoaded;
+        public virtual extern event _IEvtCfgParserEvents_LinkSavedEventHandler LinkSaved;
+        public virtual extern event _IEvtCfgParserEvents_LoadStartedEventHandler LoadStarted;
+        public virtual extern event _IEvtCfgParserEvents_SaveStartedEventHandler SaveStarted;
+        public virtual extern event _IEvtCfgParserEvents_LoadCompleteEventHandler LoadComplete;
+        public virtual extern event _IEvtCfgParserEvents_SaveCompleteEventHandler SaveComplete;
     }
 
     [ClassInterface(ClassInterfaceType.None)]
@@ -219,5 +230,7 @@ namespace TCEVENTCONFIGLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [DispId(7)]
         public virtual extern void Paste();
+
+        public virtual extern event _IEvtEditorEvents_SelChangedEventHandler SelChanged;
     }
 }

@@ -89,3 +89,19 @@ public interface _IEvtCfgEvents
 	[DispId(9)]
 	void OnDeleteLink([In][MarshalAs(UnmanagedType.IDispatch)] object lnkObj);
 }
+
+[ComEventInterface(typeof(_IEvtCfgEvents), typeof(_IEvtCfgEvents_EventProvider))]
+[TypeLibType((short)16)]
+[ComVisible(false)]
+public interface _IEvtCfgEvents_Event
+{
+	event _IEvtCfgEvents_OnNewSourceEventHandler OnNewSource;
+	event _IEvtCfgEvents_OnEditSourceEventHandler OnEditSource;
+	event _IEvtCfgEvents_OnDeleteSourceEventHandler OnDeleteSource;
+	event _IEvtCfgEvents_OnNewEventEventHandler OnNewEvent;
+	event _IEvtCfgEvents_OnEditEventEventHandler OnEditEvent;
+	event _IEvtCfgEvents_OnDeleteEventEventHandler OnDeleteEvent;
+	event _IEvtCfgEvents_OnNewLinkEventHandler OnNewLink;
+	event _IEvtCfgEvents_OnEditLinkEventHandler OnEditLink;
+	event _IEvtCfgEvents_OnDeleteLinkEventHandler OnDeleteLink;
+}

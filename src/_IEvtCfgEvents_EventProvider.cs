@@ -30,6 +30,37 @@ namespace TCEVENTCONFIGLib
 			Finalize();
 			System.GC.SuppressFinalize(this);
 		}
+
+#pragma warning disable 465
+		/// <summary>
+		/// Unadvises every sink still held and releases the connection point. Any failure is
+		/// swallowed, so cleanup never throws.
+		/// </summary>
+		public void Finalize()
+		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if (m_ConnectionPoint != null)
+				{
+					int nCount = m_aEventSinkHelpers.Count;
+					for (int i=0; i<nCount; i++)
+					{
+						_IEvtCfgEvents_SinkHelper helper = (_IEvtCfgEvents_SinkHelper)m_aEventSinkHelpers[i];
+						m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+				}
+			}
+			catch (Exception)
+			{
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
+		}
+#pragma warning restore 465
 		#endregion
 		#region '_IEvtCfgEvents_Event Implementation'
 
@@ -563,6 +594,51 @@ namespace TCEVENTCONFIGLib
 			{
 				System.Threading.Monitor.Exit(this);
 			}
+		}
+		event _IEvtCfgEvents_OnNewSourceEventHandler _IEvtCfgEvents_Event.OnNewSource
+		{
+			add { add_OnNewSource(value); }
+			remove { remove_OnNewSource(value); }
+		}
+		event _IEvtCfgEvents_OnEditSourceEventHandler _IEvtCfgEvents_Event.OnEditSource
+		{
+			add { add_OnEditSource(value); }
+			remove { remove_OnEditSource(value); }
+		}
+		event _IEvtCfgEvents_OnDeleteSourceEventHandler _IEvtCfgEvents_Event.OnDeleteSource
+		{
+			add { add_OnDeleteSource(value); }
+			remove { remove_OnDeleteSource(value); }
+		}
+		event _IEvtCfgEvents_OnNewEventEventHandler _IEvtCfgEvents_Event.OnNewEvent
+		{
+			add { add_OnNewEvent(value); }
+			remove { remove_OnNewEvent(value); }
+		}
+		event _IEvtCfgEvents_OnEditEventEventHandler _IEvtCfgEvents_Event.OnEditEvent
+		{
+			add { add_OnEditEvent(value); }
+			remove { remove_OnEditEvent(value); }
+		}
+		event _IEvtCfgEvents_OnDeleteEventEventHandler _IEvtCfgEvents_Event.OnDeleteEvent
+		{
+			add { add_OnDeleteEvent(value); }
+			remove { remove_OnDeleteEvent(value); }
+		}
+		event _IEvtCfgEvents_OnNewLinkEventHandler _IEvtCfgEvents_Event.OnNewLink
+		{
+			add { add_OnNewLink(value); }
+			remove { remove_OnNewLink(value); }
+		}
+		event _IEvtCfgEvents_OnEditLinkEventHandler _IEvtCfgEvents_Event.OnEditLink
+		{
+			add { add_OnEditLink(value); }
+			remove { remove_OnEditLink(value); }
+		}
+		event _IEvtCfgEvents_OnDeleteLinkEventHandler _IEvtCfgEvents_Event.OnDeleteLink
+		{
+			add { add_OnDeleteLink(value); }
+			remove { remove_OnDeleteLink(value); }
 		}
 		#endregion
 		#region 'Initialization'

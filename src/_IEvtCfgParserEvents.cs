@@ -91,3 +91,19 @@ public interface _IEvtCfgParserEvents
 	[DispId(10)]
 	void SaveComplete([In] int retVal);
 }
+
+[TypeLibType((short)16)]
+[ComVisible(false)]
+public interface _IEvtCfgParserEvents_Event
+{
+	event _IEvtCfgParserEvents_SourceLoadedEventHandler SourceLoaded;
+	event _IEvtCfgParserEvents_SourceSavedEventHandler SourceSaved;
+	event _IEvtCfgParserEvents_EventLoadedEventHandler EventLoaded;
+	event _IEvtCfgParserEvents_EventSavedEventHandler EventSaved;
+	event _IEvtCfgParserEvents_LinkLoadedEventHandler LinkLoaded;
+	event _IEvtCfgParserEvents_LinkSavedEventHandler LinkSaved;
+	event _IEvtCfgParserEvents_LoadStartedEventHandler LoadStarted;
+	event _IEvtCfgParserEvents_SaveStartedEventHandler SaveStarted;
+	event _IEvtCfgParserEvents_LoadCompleteEventHandler LoadComplete;
+	event _IEvtCfgParserEvents_SaveCompleteEventHandler SaveComplete;
+}

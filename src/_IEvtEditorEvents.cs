@@ -21,3 +21,10 @@ public interface _IEvtEditorEvents
 	[DispId(1)]
 	void SelChanged([MarshalAs(UnmanagedType.IDispatch)] object oldItem, [MarshalAs(UnmanagedType.IDispatch)] object newItem, [ComAliasName("TCEVENTCONFIGLib.EVTCFGEDITOR_ITEMTYPES")] EVTCFGEDITOR_ITEMTYPES newType, int langId);
 }
+
+[TypeLibType((short)16)]
+[ComVisible(false)]
+public interface _IEvtEditorEvents_Event
+{
+	event _IEvtEditorEvents_SelChangedEventHandler SelChanged;
+}
