@@ -92,6 +92,7 @@ public interface _IEvtCfgParserEvents
 	void SaveComplete([In] int retVal);
 }
 
+[ComEventInterface(typeof(_IEvtCfgParserEvents), typeof(_IEvtCfgParserEvents_EventProvider))]
 [TypeLibType((short)16)]
 [ComVisible(false)]
 public interface _IEvtCfgParserEvents_Event

@@ -22,6 +22,7 @@ public interface _IEvtEditorEvents
 	void SelChanged([MarshalAs(UnmanagedType.IDispatch)] object oldItem, [MarshalAs(UnmanagedType.IDispatch)] object newItem, [ComAliasName("TCEVENTCONFIGLib.EVTCFGEDITOR_ITEMTYPES")] EVTCFGEDITOR_ITEMTYPES newType, int langId);
 }
 
+[ComEventInterface(typeof(_IEvtEditorEvents), typeof(_IEvtEditorEvents_EventProvider))]
 [TypeLibType((short)16)]
 [ComVisible(false)]
 public interface _IEvtEditorEvents_Event
