@@ -5,12 +5,12 @@ using System.Runtime.InteropServices;
 namespace TCEVENTCONFIGLib;
 
 /// <summary>
-/// TypeLibType 4160 marks this interface dual and dispatchable, so the DispId on each member must
+/// FDual and FDispatchable mark this interface dual, so the DispId on each member must
 /// match the type library; renumbering breaks late-bound callers.
 /// </summary>
 [ComImport]
 [Guid("DDF77C61-9899-44E8-B10F-48F9C06272CD")]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IEvtCfgSource
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]
@@ -63,7 +63,7 @@ public interface IEvtCfgSource
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(13)]
-	[TypeLibFunc(64)]
+	[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 	int IsParentOnlyReference();
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
@@ -77,7 +77,7 @@ public interface IEvtCfgSource
 	/// </summary>
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(16)]
-	[TypeLibFunc(65)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 	void LockObj([In] int @lock = 1, [In] int wait = 1);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]

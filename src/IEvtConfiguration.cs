@@ -10,7 +10,7 @@ namespace TCEVENTCONFIGLib;
 /// </summary>
 [ComImport]
 [Guid("307406AE-A44B-45E8-9122-AB2B15AB2215")]
-[TypeLibType((short)4160)]
+[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 public interface IEvtConfiguration
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]
@@ -42,7 +42,7 @@ public interface IEvtConfiguration
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(7)]
-	[TypeLibFunc(65)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 	void FireOn(int Id, [MarshalAs(UnmanagedType.IDispatch)] object pDisp);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]
@@ -72,7 +72,7 @@ public interface IEvtConfiguration
 	/// </summary>
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(13)]
-	[TypeLibFunc(65)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted | TypeLibFuncFlags.FHidden)]
 	void LockObj([In] int @lock = 1, [In] int wait = 1);
 
 	[MethodImpl(MethodImplOptions.InternalCall)]

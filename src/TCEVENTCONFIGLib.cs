@@ -46,11 +46,11 @@ namespace TCEVENTCONFIGLib
     }
 
     /// <summary>
-    /// The runtime creates this class through COM and supplies every method body. TypeLibType 2
+    /// The runtime creates this class through COM and supplies every method body. FCanCreate
     /// marks the coclass as creatable.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType((short)2), Guid("32C8413F-A19B-4770-B353-6A35D706DD6C")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("32C8413F-A19B-4770-B353-6A35D706DD6C")]
     [ComImport]
     public class EvtCfgDocLinkClass : IEvtCfgDocLink, EvtCfgDocLink
     {
@@ -67,10 +67,10 @@ namespace TCEVENTCONFIGLib
         public virtual extern int GetNextLink([MarshalAs(UnmanagedType.BStr), Out] out String pName);
         
         /// <summary>
-        /// TypeLibFunc 64 marks this member as hidden in the type library.
+        /// FHidden marks this member as hidden in the type library.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc((short)64), DispId(9)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(9)]
         public virtual extern int IsParentOnlyReference();
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
@@ -88,7 +88,7 @@ namespace TCEVENTCONFIGLib
     /// use for indexing.
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType((short)2), Guid("8B3A03F6-553F-4714-8338-7AD082D7865C")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("8B3A03F6-553F-4714-8338-7AD082D7865C")]
     [ComImport, DefaultMember("Item")]
     public class EvtCfgEnumDocLinksClass : IEvtCfgEnumDocLinks, EvtCfgEnumDocLinks, IEnumerable
     {
@@ -102,12 +102,12 @@ namespace TCEVENTCONFIGLib
         public virtual extern void Add([In, MarshalAs(UnmanagedType.Interface)] EvtCfgDocLink pNewVal);
 
         /// <summary>
-        /// DispId -4 is the standard enumerator id, and TypeLibFunc 1 marks it restricted. The
+        /// DispId -4 is the standard enumerator id, and FRestricted marks it restricted. The
         /// custom marshaler turns the library's IEnumVARIANT into an IEnumerator, which lets
         /// foreach walk the collection.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc((short)1), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
 
@@ -117,7 +117,7 @@ namespace TCEVENTCONFIGLib
     }
 
     [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType((short)2), Guid("A3C53981-3EB8-4F73-A21A-D075A67A9665")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("A3C53981-3EB8-4F73-A21A-D075A67A9665")]
     [ComImport, DefaultMember("Item")]
     public class EvtCfgEnumEventsClass : IEvtCfgEnumEvents, EvtCfgEnumEvents, IEnumerable
     {
@@ -131,7 +131,7 @@ namespace TCEVENTCONFIGLib
         public virtual extern void Add([In, MarshalAs(UnmanagedType.Interface)] EvtCfgEvent pNewVal);
         
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        [TypeLibFunc((short)1), DispId(-4)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
         
@@ -146,7 +146,7 @@ namespace TCEVENTCONFIGLib
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("TCEVENTCONFIGLib._IEvtCfgParserEvents\0\0")]
-    [Guid("C8D97BE4-EB0A-4415-A68E-5BB94E37FBB3"), TypeLibType((short)2)]
+    [Guid("C8D97BE4-EB0A-4415-A68E-5BB94E37FBB3"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class EvtCfgEcpxParserClass : IEvtCfgParser, EvtCfgEcpxParser, _IEvtCfgParserEvents_Event, IEvtCfgEcpxParser
     {
@@ -190,7 +190,7 @@ namespace TCEVENTCONFIGLib
     }
 
     [ClassInterface(ClassInterfaceType.None)]
-    [Guid("1BF713B9-8D2D-4CDF-80FB-18ACBD163672"), TypeLibType((short)2)]
+    [Guid("1BF713B9-8D2D-4CDF-80FB-18ACBD163672"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfaces("TCEVENTCONFIGLib._IEvtEditorEvents\0\0")]
     [ComImport]
     public class EvtCfgEditorClass : IEvtCfgEditor, EvtCfgEditor, _IEvtEditorEvents_Event

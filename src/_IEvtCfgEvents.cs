@@ -36,13 +36,13 @@ public delegate void _IEvtCfgEvents_OnNewLinkEventHandler([In][MarshalAs(Unmanag
 public delegate void _IEvtCfgEvents_OnNewSourceEventHandler([In][MarshalAs(UnmanagedType.IDispatch)] object srcObj);
 
 /// <summary>
-/// InterfaceType 2 makes this a dispatch-only source interface, so the component calls it by DispId
+/// InterfaceIsIDispatch makes this a dispatch-only source interface, so the component calls it by DispId
 /// alone and the member order here does not matter.
 /// </summary>
 [ComImport]
 [Guid("DE996298-495C-432D-8FBA-3D919D2875DF")]
-[TypeLibType((short)4096)]
-[InterfaceType(2)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 public interface _IEvtCfgEvents
 {
 	/// <summary>
@@ -91,7 +91,7 @@ public interface _IEvtCfgEvents
 }
 
 [ComEventInterface(typeof(_IEvtCfgEvents), typeof(_IEvtCfgEvents_EventProvider))]
-[TypeLibType((short)16)]
+[TypeLibType(TypeLibTypeFlags.FHidden)]
 [ComVisible(false)]
 public interface _IEvtCfgEvents_Event
 {

@@ -43,8 +43,8 @@ public delegate void _IEvtCfgParserEvents_SourceSavedEventHandler([In] int nLeft
 /// </summary>
 [ComImport]
 [Guid("EB996298-495C-432D-8FBA-3D919D2875EB")]
-[TypeLibType((short)4096)]
-[InterfaceType(2)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 public interface _IEvtCfgParserEvents
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]
@@ -93,7 +93,7 @@ public interface _IEvtCfgParserEvents
 }
 
 [ComEventInterface(typeof(_IEvtCfgParserEvents), typeof(_IEvtCfgParserEvents_EventProvider))]
-[TypeLibType((short)16)]
+[TypeLibType(TypeLibTypeFlags.FHidden)]
 [ComVisible(false)]
 public interface _IEvtCfgParserEvents_Event
 {

@@ -13,8 +13,8 @@ public delegate void _IEvtEditorEvents_SelChangedEventHandler([MarshalAs(Unmanag
 
 [ComImport]
 [Guid("DE996298-495C-432D-8FBA-3D919D2875E0")]
-[TypeLibType((short)4096)]
-[InterfaceType(2)]
+[TypeLibType(TypeLibTypeFlags.FDispatchable)]
+[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 public interface _IEvtEditorEvents
 {
 	[MethodImpl(MethodImplOptions.InternalCall)]
@@ -23,7 +23,7 @@ public interface _IEvtEditorEvents
 }
 
 [ComEventInterface(typeof(_IEvtEditorEvents), typeof(_IEvtEditorEvents_EventProvider))]
-[TypeLibType((short)16)]
+[TypeLibType(TypeLibTypeFlags.FHidden)]
 [ComVisible(false)]
 public interface _IEvtEditorEvents_Event
 {
