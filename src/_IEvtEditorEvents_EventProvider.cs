@@ -123,7 +123,7 @@ namespace TCEVENTCONFIGLib
 			IConnectionPoint point = null;
 			Guid eventGuid = new Guid(new byte[] {0x98,0x62,0x99,0xde,0x5c,0x49,0x2d,0x43,0x8f,0xba,0x3d,0x91,0x9d,0x28,0x75,0xe0});
 			m_ConnectionPointContainer.FindConnectionPoint(ref eventGuid, out point);
-			m_ConnectionPoint = (IConnectionPoint)point;
+			m_ConnectionPoint = point;
 			m_aEventSinkHelpers = new System.Collections.ArrayList();
 		}
 		#endregion
